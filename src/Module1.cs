@@ -36,6 +36,8 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static unsafe void* lockHandle;
 
+	// Imports of the native half of the mixed-mode image: C# cannot declare them, so they compile only into a native build.
+#if NATIVE_IMAGE
 	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint = "DecodePointer"), System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success), System.Security.SuppressUnmanagedCodeSecurity, System.Security.SecurityCritical]
 	public static extern unsafe void* DecodePointer(void* Ptr);
 
@@ -519,6 +521,7 @@ internal partial class Module1
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
+#endif
 
 	internal static unsafe void delete(void* A_0, void* A_1)
 	{

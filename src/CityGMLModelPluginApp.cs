@@ -1,0 +1,73 @@
+internal struct CCityGMLModelPluginApp
+{
+	internal CWinApp winApp;
+}
+
+internal partial class Module1
+{
+	internal static unsafe PostRawDllMain* postRawDllMain;
+
+	internal static unsafe CCityGMLModelPluginApp* theApp;
+
+	internal static unsafe std.fw* wstringValue;
+
+	[System.Runtime.CompilerServices.ModuleInitializer]
+	[System.Security.SecurityCritical]
+	internal static unsafe void ModuleCtor()
+	{
+		if (!NeedsModuleInitialization())
+		{
+			return;
+		}
+		ResetModuleEntered();
+		ResetModuleUnloading();
+		ResetIsDefaultDomain();
+		ResetVtablesState();
+		ResetPerProcessState();
+		ResetPerAppDomainState();
+		ResetNativeState();
+		b.LanguageSupport languageSupport;
+		LanguageSupportCtor(&languageSupport);
+		try
+		{
+			Initialize(&languageSupport);
+		}
+		finally
+		{
+			LanguageSupportDtor(&languageSupport);
+		}
+	}
+
+	internal static unsafe void InitializeStatics()
+	{
+		postRawDllMain = PostRawDllMainCtor((PostRawDllMain*)@new((ulong)sizeof(PostRawDllMain)));
+		RegisterFirstCleanup();
+		theApp = (CCityGMLModelPluginApp*)@new((ulong)sizeof(CCityGMLModelPluginApp));
+		WinAppCtor((CWinApp*)theApp, null);
+		RegisterSecondCleanup();
+		wstringValue = (std.fw*)@new((ulong)sizeof(std.fw));
+		afh((std.bg*)wstringValue, false, 0uL);
+		RegisterThirdCleanup();
+	}
+
+	internal static unsafe void abs()
+	{
+		PostRawDllMainDtor();
+		delete(postRawDllMain);
+		postRawDllMain = null;
+	}
+
+	internal static unsafe void adc()
+	{
+		WinAppDtor((CWinApp*)theApp);
+		delete(theApp);
+		theApp = null;
+	}
+
+	internal static unsafe void ady()
+	{
+		WStringDtor(wstringValue);
+		delete(wstringValue);
+		wstringValue = null;
+	}
+}
