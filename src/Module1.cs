@@ -1179,6 +1179,7 @@ internal partial class Module1
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
 			zs = false;
+			zn = false;
 		}
 		zo = false;
 		return 0;

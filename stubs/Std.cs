@@ -64,6 +64,7 @@ namespace std
 	{
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 	internal struct bv
 	{
 	}
@@ -84,6 +85,7 @@ namespace std
 	{
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 	internal struct cl
 	{
 	}
@@ -96,6 +98,7 @@ namespace std
 	{
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 	internal struct cp
 	{
 	}
@@ -120,6 +123,7 @@ namespace std
 	{
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 	internal struct cz
 	{
 	}
@@ -136,6 +140,7 @@ namespace std
 	{
 	}
 
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 	internal struct dl
 	{
 	}

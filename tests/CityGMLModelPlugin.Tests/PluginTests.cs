@@ -43,6 +43,7 @@ public unsafe class PluginTests
 			Xunit.Assert.True(Module1.currentWinApp == null);
 			Xunit.Assert.False(Module1.moduleStateAttached);
 			Xunit.Assert.False(Module1.IsLockInitialized());
+			Xunit.Assert.False(Module1.IsNativeReady());
 			Xunit.Assert.True(Module1.NeedsModuleInitialization());
 			Xunit.Assert.Equal(-1, Module1._atexit_m(&FirstEntry));
 		}

@@ -126,6 +126,10 @@ public unsafe class StdTests
 		Xunit.Assert.Equal("Office building", Text((std.bg*)((byte*)copiedRight + 64)));
 		Xunit.Assert.True(Module1.WStringData((std.bg*)((byte*)copiedRoot + 64)) != Module1.WStringData((std.bg*)((byte*)root + 64)));
 		Xunit.Assert.Equal("Residential building", Text((std.bg*)((byte*)copiedRoot + 64)));
+		long* ends = stackalloc long[2];
+		Module1.GetIterator((std.br*)source, (std.cl*)ends);
+		Module1.GetIterator((std.br*)copy, (std.cl*)ends + 1);
+		Xunit.Assert.True(ends[0] == (long)head && ends[1] == (long)copiedHead);
 		Module1.TreeDtor((std.bj*)copy);
 		Module1.TreeDtor((std.bj*)source);
 	}
