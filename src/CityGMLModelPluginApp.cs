@@ -26,7 +26,7 @@ internal partial class Module1
 		ResetPerProcessState();
 		ResetPerAppDomainState();
 		ResetNativeState();
-		b.LanguageSupport languageSupport;
+		CrtImplementationDetails.LanguageSupport languageSupport;
 		LanguageSupportCtor(&languageSupport);
 		try
 		{

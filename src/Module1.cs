@@ -1,16 +1,16 @@
 internal partial class Module1
 {
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State vtablesState;
+	internal static CrtImplementationDetails.Progress.State vtablesState;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static bool isDefaultDomain;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State nativeState;
+	internal static CrtImplementationDetails.Progress.State nativeState;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State perProcessState;
+	internal static CrtImplementationDetails.Progress.State perProcessState;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static int moduleUnloading;
@@ -19,7 +19,7 @@ internal partial class Module1
 	internal static int moduleEntered;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static b.Progress.State perAppDomainState;
+	internal static CrtImplementationDetails.Progress.State perAppDomainState;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static ulong __exit_list_size_app_domain;
@@ -1075,22 +1075,22 @@ internal partial class Module1
 
 	internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException)
 	{
-		throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+		throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 
 	internal static void ThrowModuleLoadException(string errorMessage)
 	{
-		throw new b.ModuleLoadException(errorMessage);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
 	}
 
 	internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException)
 	{
-		throw new b.ModuleLoadException(errorMessage, innerException);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
 	}
 
 	internal static void RegisterModuleUninitializer(System.EventHandler handler)
 	{
-		b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+		CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 	}
 
 	[System.Security.SecuritySafeCritical]
@@ -1104,13 +1104,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool NeedsModuleInitialization()
 	{
-		return amd() && !zl || ame() && !zo && __native_startup_state == __enative_startup_state.__uninitialized;
+		return HasPerProcess() && !initializedPerProcess || HasNative() && !initializedNative && __native_startup_state == __enative_startup_state.__uninitialized;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool IsNativeReady()
 	{
-		return zn;
+		return nativeReady;
 	}
 
 	internal static void ResetModuleEntered()
@@ -1130,36 +1130,36 @@ internal partial class Module1
 
 	internal static void ResetVtablesState()
 	{
-		vtablesState = b.Progress.State.Uninitialized;
+		vtablesState = CrtImplementationDetails.Progress.State.Uninitialized;
 	}
 
 	internal static void ResetPerProcessState()
 	{
-		perProcessState = b.Progress.State.Uninitialized;
+		perProcessState = CrtImplementationDetails.Progress.State.Uninitialized;
 	}
 
 	internal static void ResetPerAppDomainState()
 	{
-		perAppDomainState = b.Progress.State.Uninitialized;
+		perAppDomainState = CrtImplementationDetails.Progress.State.Uninitialized;
 	}
 
 	internal static void ResetNativeState()
 	{
-		nativeState = b.Progress.State.Uninitialized;
+		nativeState = CrtImplementationDetails.Progress.State.Uninitialized;
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* p)
+	internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* p)
 	{
-		HandleAssign((gb*)p, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		amh();
+		HandleAssign((gcroot*)p, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		DefaultDomainInitialize();
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe void InitializeUninitializer(b.LanguageSupport* p)
+	internal static unsafe void InitializeUninitializer(CrtImplementationDetails.LanguageSupport* p)
 	{
-		HandleAssign((gb*)p, "The C++ module failed to load during registration for the unload events.\n");
+		HandleAssign((gcroot*)p, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterModuleUninitializer(new System.EventHandler(DomainUnload));
 	}
 
@@ -1173,15 +1173,15 @@ internal partial class Module1
 	internal unsafe static int UninitializeDefaultDomain(void* cookie)
 	{
 		_exit_callback();
-		zl = false;
-		if (zs)
+		initializedPerProcess = false;
+		if (initializedNativeFromModuleCtor)
 		{
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
-			zs = false;
-			zn = false;
+			initializedNativeFromModuleCtor = false;
+			nativeReady = false;
 		}
-		zo = false;
+		initializedNative = false;
 		return 0;
 	}
 
@@ -1192,11 +1192,11 @@ internal partial class Module1
 	{
 		if (moduleEntered != 0 && System.Threading.Interlocked.Exchange(ref moduleUnloading, (1)) == 0)
 		{
-			bool value = System.Threading.Interlocked.Decrement(ref zp) == 0;
+			bool value = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
 			if (value)
 			{
-				amy();
+				DefaultDomainUninitialize();
 			}
 		}
 	}
@@ -1204,15 +1204,15 @@ internal partial class Module1
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void Cleanup(b.LanguageSupport* p, System.Exception innerException)
+	internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* p, System.Exception innerException)
 	{
 		try
 		{
-			bool value = System.Threading.Interlocked.Decrement(ref zp) == 0;
+			bool value = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
 			if (value)
 			{
-				amy();
+				DefaultDomainUninitialize();
 			}
 		}
 		catch (System.Exception nestedException)
@@ -1226,38 +1226,38 @@ internal partial class Module1
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe b.LanguageSupport* LanguageSupportCtor(b.LanguageSupport* p)
+	internal static unsafe CrtImplementationDetails.LanguageSupport* LanguageSupportCtor(CrtImplementationDetails.LanguageSupport* p)
 	{
-		HandleCtor((gb*)p);
+		HandleCtor((gcroot*)p);
 		return p;
 	}
 
 	[System.Security.SecurityCritical]
-	internal unsafe static void LanguageSupportDtor(b.LanguageSupport* p)
+	internal unsafe static void LanguageSupportDtor(CrtImplementationDetails.LanguageSupport* p)
 	{
-		HandleDtor((gb*)p);
+		HandleDtor((gcroot*)p);
 	}
 
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void Initialize(b.LanguageSupport* p)
+	internal static unsafe void Initialize(CrtImplementationDetails.LanguageSupport* p)
 	{
 		bool flag = false;
 		System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			HandleAssign((gb*)p, "The C++ module failed to load.\n");
+			HandleAssign((gcroot*)p, "The C++ module failed to load.\n");
 			System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
 			}
 			finally
 			{
-				System.Threading.Interlocked.Increment(ref zp);
+				System.Threading.Interlocked.Increment(ref domainCount);
 				flag = true;
 			}
-			amv(p);
+			InitializeStages(p);
 		}
 		catch (System.Exception innerException)
 		{
@@ -1265,7 +1265,7 @@ internal partial class Module1
 			{
 				Cleanup(p, innerException);
 			}
-			ThrowModuleLoadException(HandleGetString((gb*)p), innerException);
+			ThrowModuleLoadException(HandleGetString((gcroot*)p), innerException);
 		}
 		catch
 		{
@@ -1273,13 +1273,13 @@ internal partial class Module1
 			{
 				Cleanup(p, null);
 			}
-			ThrowModuleLoadException(HandleGetString((gb*)p), (System.Exception)null);
+			ThrowModuleLoadException(HandleGetString((gcroot*)p), (System.Exception)null);
 		}
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static gb* HandleCtor(gb* p)
+	internal unsafe static gcroot* HandleCtor(gcroot* p)
 	{
 		System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(long*)p = (long)intPtr.ToPointer();
@@ -1288,7 +1288,7 @@ internal partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal unsafe static void HandleDtor(gb* p)
+	internal unsafe static void HandleDtor(gcroot* p)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)p);
 		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1298,7 +1298,7 @@ internal partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe gb* HandleAssign(gb* p, string t)
+	internal static unsafe gcroot* HandleAssign(gcroot* p, string t)
 	{
 		System.IntPtr pointer = new System.IntPtr(*(long*)p);
 		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -1307,7 +1307,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal unsafe static string HandleGetString(gb* p)
+	internal unsafe static string HandleGetString(gcroot* p)
 	{
 		System.IntPtr intPtr = new System.IntPtr(*(long*)p);
 		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
@@ -1331,7 +1331,7 @@ internal partial class Module1
 	internal unsafe static void SetLockObject(object value)
 	{
 		lockHandle = null;
-		anm(value);
+		AllocLockHandle(value);
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
@@ -1339,7 +1339,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool IsLockInitialized()
 	{
-		return ann() != null;
+		return GetLockObject() != null;
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
@@ -1361,7 +1361,7 @@ internal partial class Module1
 		lockRefCount = lockRefCount - 1;
 		if (lockRefCount == 0)
 		{
-			ano();
+			FreeLockHandle();
 		}
 	}
 
@@ -1369,14 +1369,14 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe void EnterLock()
 	{
-		System.Threading.Monitor.Enter(ann());
+		System.Threading.Monitor.Enter(GetLockObject());
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
 	internal static unsafe void ExitLock()
 	{
-		System.Threading.Monitor.Exit(ann());
+		System.Threading.Monitor.Exit(GetLockObject());
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
@@ -1432,9 +1432,9 @@ internal partial class Module1
 		if (InitializeLock() == flag)
 		{
 			System.IntPtr intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-			aaa = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
-			aab = aaa;
-			zz = 32uL;
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size = 32uL;
 			result = 1;
 		}
 		return result;
@@ -1458,7 +1458,7 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough]
 	internal static System.ModuleHandle GetThisModuleHandle()
 	{
-		return typeof(b.ThisModule).Module.ModuleHandle;
+		return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]

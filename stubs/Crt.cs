@@ -1,6 +1,6 @@
 // Stand-in for the C runtime's C++/CLI start-up support (the <CrtImplementationDetails> types, the
 // per-process exit list and the native start-up state) and the C runtime calls that the module makes.
-namespace b
+namespace CrtImplementationDetails
 {
 	internal static class Progress
 	{
@@ -85,7 +85,7 @@ namespace b
 }
 
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-internal struct gb
+internal struct gcroot
 {
 }
 
@@ -99,28 +99,28 @@ internal enum __enative_startup_state
 internal partial class Module1
 {
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool zl;
+	internal static bool initializedPerProcess;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool zo;
+	internal static bool initializedNative;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool zs;
+	internal static bool initializedNativeFromModuleCtor;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool zn;
+	internal static bool nativeReady;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static int zp;
+	internal static int domainCount;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* aaa;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* aab;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static ulong zz;
+	internal static ulong __exit_list_size;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static __enative_startup_state __native_startup_state;
@@ -129,84 +129,84 @@ internal partial class Module1
 	internal static uint __native_dllmain_reason = uint.MaxValue;
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool amd()
+	internal static bool HasPerProcess()
 	{
 		return true;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool ame()
+	internal static bool HasNative()
 	{
 		return true;
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void amh()
+	internal static unsafe void DefaultDomainInitialize()
 	{
 		DefaultDomainCallback(null);
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void amy()
+	internal static unsafe void DefaultDomainUninitialize()
 	{
 		UninitializeDefaultDomain(null);
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void amv(b.LanguageSupport* p)
+	internal static unsafe void InitializeStages(CrtImplementationDetails.LanguageSupport* p)
 	{
-		HandleAssign((gb*)p, "The C++ module failed to load during vtable initialization.\n");
-		vtablesState = b.Progress.State.Started;
-		vtablesState = b.Progress.State.Completed;
+		HandleAssign((gcroot*)p, "The C++ module failed to load during vtable initialization.\n");
+		vtablesState = CrtImplementationDetails.Progress.State.Started;
+		vtablesState = CrtImplementationDetails.Progress.State.Completed;
 		isDefaultDomain = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
 		if (isDefaultDomain)
 		{
 			InitializeDefaultAppDomain(p);
 		}
-		HandleAssign((gb*)p, "The C++ module failed to load during native initialization.\n");
-		nativeState = b.Progress.State.Started;
-		if (ame() && !zo && __native_startup_state == __enative_startup_state.__uninitialized)
+		HandleAssign((gcroot*)p, "The C++ module failed to load during native initialization.\n");
+		nativeState = CrtImplementationDetails.Progress.State.Started;
+		if (HasNative() && !initializedNative && __native_startup_state == __enative_startup_state.__uninitialized)
 		{
 			__native_startup_state = __enative_startup_state.__initializing;
 			__native_startup_state = __enative_startup_state.__initialized;
-			zo = true;
-			zs = true;
+			initializedNative = true;
+			initializedNativeFromModuleCtor = true;
 		}
-		zn = true;
-		nativeState = b.Progress.State.Completed;
-		HandleAssign((gb*)p, "The C++ module failed to load during process initialization.\n");
-		perProcessState = b.Progress.State.Started;
-		if (amd() && !zl)
+		nativeReady = true;
+		nativeState = CrtImplementationDetails.Progress.State.Completed;
+		HandleAssign((gcroot*)p, "The C++ module failed to load during process initialization.\n");
+		perProcessState = CrtImplementationDetails.Progress.State.Started;
+		if (HasPerProcess() && !initializedPerProcess)
 		{
 			_initatexit_m();
 			InitializeStatics();
-			zl = true;
+			initializedPerProcess = true;
 		}
-		perProcessState = b.Progress.State.Completed;
-		HandleAssign((gb*)p, "The C++ module failed to load during appdomain initialization.\n");
-		perAppDomainState = b.Progress.State.Started;
+		perProcessState = CrtImplementationDetails.Progress.State.Completed;
+		HandleAssign((gcroot*)p, "The C++ module failed to load during appdomain initialization.\n");
+		perAppDomainState = CrtImplementationDetails.Progress.State.Started;
 		_initatexit_app_domain();
-		perAppDomainState = b.Progress.State.Completed;
+		perAppDomainState = CrtImplementationDetails.Progress.State.Completed;
 		InitializeUninitializer(p);
 		moduleEntered = 1;
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void anm(object value)
+	internal static unsafe void AllocLockHandle(object value)
 	{
 		System.Runtime.InteropServices.GCHandle gCHandle = System.Runtime.InteropServices.GCHandle.Alloc(value);
 		lockHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(gCHandle).ToPointer();
 	}
 
 	[System.Security.SecurityCritical]
-	internal static object ann()
+	internal static object GetLockObject()
 	{
 		System.ValueType handle = GetLockHandle();
 		return (handle != null) ? ((System.Runtime.InteropServices.GCHandle)handle).Target : null;
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void ano()
+	internal static unsafe void FreeLockHandle()
 	{
 		System.ValueType handle = GetLockHandle();
 		if (handle != null)
@@ -219,26 +219,26 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe int _atexit_m(delegate*<void> func)
 	{
-		if (aaa == null)
+		if (__onexitbegin_m == null)
 		{
 			return -1;
 		}
 		EnterLock();
 		try
 		{
-			delegate*<void>* begin = (delegate*<void>*)DecodePointer(aaa);
-			delegate*<void>* end = (delegate*<void>*)DecodePointer(aab);
+			delegate*<void>* begin = (delegate*<void>*)DecodePointer(__onexitbegin_m);
+			delegate*<void>* end = (delegate*<void>*)DecodePointer(__onexitend_m);
 			ulong count = (ulong)(end - begin);
-			if (count == zz)
+			if (count == __exit_list_size)
 			{
-				System.IntPtr intPtr = System.Runtime.InteropServices.Marshal.ReAllocHGlobal((System.IntPtr)begin, (System.IntPtr)(long)(zz * 2 * (ulong)sizeof(delegate*<void>)));
-				zz *= 2uL;
+				System.IntPtr intPtr = System.Runtime.InteropServices.Marshal.ReAllocHGlobal((System.IntPtr)begin, (System.IntPtr)(long)(__exit_list_size * 2 * (ulong)sizeof(delegate*<void>)));
+				__exit_list_size *= 2uL;
 				begin = (delegate*<void>*)intPtr.ToPointer();
 				end = begin + count;
-				aaa = (delegate*<void>*)EncodePointer(begin);
+				__onexitbegin_m = (delegate*<void>*)EncodePointer(begin);
 			}
 			*end = (delegate*<void>)EncodePointer((void*)func);
-			aab = (delegate*<void>*)EncodePointer(end + 1);
+			__onexitend_m = (delegate*<void>*)EncodePointer(end + 1);
 		}
 		finally
 		{
@@ -250,7 +250,7 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe void _exit_callback()
 	{
-		RunExitList(ref aaa, ref aab, ref zz);
+		RunExitList(ref __onexitbegin_m, ref __onexitend_m, ref __exit_list_size);
 	}
 
 	[System.Security.SecurityCritical]

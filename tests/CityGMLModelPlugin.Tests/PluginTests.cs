@@ -22,8 +22,8 @@ public unsafe class PluginTests
 		Xunit.Assert.True(Module1.IsLockInitialized());
 		Xunit.Assert.True(Module1.currentWinApp == (CWinApp*)Module1.theApp);
 		Xunit.Assert.True(Module1.moduleStateAttached);
-		delegate*<void>* begin = (delegate*<void>*)Module1.DecodePointer(Module1.aaa);
-		delegate*<void>* end = (delegate*<void>*)Module1.DecodePointer(Module1.aab);
+		delegate*<void>* begin = (delegate*<void>*)Module1.DecodePointer(Module1.__onexitbegin_m);
+		delegate*<void>* end = (delegate*<void>*)Module1.DecodePointer(Module1.__onexitend_m);
 		Xunit.Assert.Equal(3L, end - begin);
 		Xunit.Assert.True(Module1.DecodePointer((void*)begin[0]) == (delegate*<void>)&Module1.abs);
 		Xunit.Assert.True(Module1.DecodePointer((void*)begin[1]) == (delegate*<void>)&Module1.adc);
@@ -66,7 +66,7 @@ public unsafe class PluginTests
 			Module1._atexit_m((i % 3 == 0) ? &FirstEntry : &SecondEntry);
 			expected = ((i % 3 == 0) ? "a" : "b") + expected;
 		}
-		Xunit.Assert.Equal(64uL, Module1.zz);
+		Xunit.Assert.Equal(64uL, Module1.__exit_list_size);
 		try
 		{
 			Module1.DomainUnload(null, System.EventArgs.Empty);
