@@ -50,21 +50,21 @@ internal partial class Module1
 		RegisterThirdCleanup();
 	}
 
-	internal static unsafe void abs()
+	internal static unsafe void DestroyPostRawDllMain()
 	{
 		PostRawDllMainDtor();
 		delete(postRawDllMain);
 		postRawDllMain = null;
 	}
 
-	internal static unsafe void adc()
+	internal static unsafe void DestroyTheApp()
 	{
 		WinAppDtor((CWinApp*)theApp);
 		delete(theApp);
 		theApp = null;
 	}
 
-	internal static unsafe void ady()
+	internal static unsafe void DestroyWStringValue()
 	{
 		WStringDtor(wstringValue);
 		delete(wstringValue);

@@ -560,7 +560,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterFirstCleanup()
 	{
-		_atexit_m((delegate*<void>)(&abs));
+		_atexit_m((delegate*<void>)(&DestroyPostRawDllMain));
 	}
 
 	internal static unsafe uint WinAppGetFlags(CWinApp* p)
@@ -580,7 +580,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterSecondCleanup()
 	{
-		_atexit_m((delegate*<void>)(&adc));
+		_atexit_m((delegate*<void>)(&DestroyTheApp));
 	}
 
 	internal unsafe static int PluginAppInitInstance(CCityGMLModelPluginApp* p)
@@ -691,7 +691,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterThirdCleanup()
 	{
-		_atexit_m((delegate*<void>)(&ady));
+		_atexit_m((delegate*<void>)(&DestroyWStringValue));
 	}
 
 	internal static int GetPluginApiVersion()

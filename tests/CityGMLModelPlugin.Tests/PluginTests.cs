@@ -25,9 +25,9 @@ public unsafe class PluginTests
 		delegate*<void>* begin = (delegate*<void>*)Module1.DecodePointer(Module1.__onexitbegin_m);
 		delegate*<void>* end = (delegate*<void>*)Module1.DecodePointer(Module1.__onexitend_m);
 		Xunit.Assert.Equal(3L, end - begin);
-		Xunit.Assert.True(Module1.DecodePointer((void*)begin[0]) == (delegate*<void>)&Module1.abs);
-		Xunit.Assert.True(Module1.DecodePointer((void*)begin[1]) == (delegate*<void>)&Module1.adc);
-		Xunit.Assert.True(Module1.DecodePointer((void*)begin[2]) == (delegate*<void>)&Module1.ady);
+		Xunit.Assert.True(Module1.DecodePointer((void*)begin[0]) == (delegate*<void>)&Module1.DestroyPostRawDllMain);
+		Xunit.Assert.True(Module1.DecodePointer((void*)begin[1]) == (delegate*<void>)&Module1.DestroyTheApp);
+		Xunit.Assert.True(Module1.DecodePointer((void*)begin[2]) == (delegate*<void>)&Module1.DestroyWStringValue);
 	}
 
 	[Xunit.Fact]
