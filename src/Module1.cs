@@ -1029,27 +1029,27 @@ internal partial class Module1
 
 	internal static unsafe ulong VMFileLib_SerializeFence(VMFileLib_Fence* obj, sbyte** ptr)
 	{
-		return ala(ptr, obj, 8uL, (ulong)(*(int*)obj) * 24uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
+		return SerializeFenceFields(ptr, obj, 8uL, (ulong)(*(int*)obj) * 24uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
 	}
 
 	internal static unsafe ulong VMFileLib_SerializeMaterial(VMFileLib_Material* obj, sbyte** ptr)
 	{
-		return ale(ptr, obj, 0uL, ulong.MaxValue, 8uL, ulong.MaxValue, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
+		return SerializeMaterialFields(ptr, obj, 0uL, ulong.MaxValue, 8uL, ulong.MaxValue, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
 	}
 
 	internal static unsafe ulong VMFileLib_SerializeAttribute(VMFileLib_Attribute* obj, sbyte** ptr)
 	{
-		return ali(ptr, obj, 0uL, ulong.MaxValue, 8uL, 4uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
+		return SerializeAttributeFields(ptr, obj, 0uL, ulong.MaxValue, 8uL, 4uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
 	}
 
 	internal static unsafe ulong VMFileLib_SerializeAttributeType(VMFileLib_AttributeType* obj, sbyte** ptr)
 	{
-		return alk(ptr, obj, 0uL, ulong.MaxValue, 16uL, ulong.MaxValue, 8uL, 4uL, 24uL, 1uL, 28uL, 4uL, 32uL, ulong.MaxValue, 0uL, 0uL, 0uL, 0uL);
+		return SerializeAttributeTypeFields(ptr, obj, 0uL, ulong.MaxValue, 16uL, ulong.MaxValue, 8uL, 4uL, 24uL, 1uL, 28uL, 4uL, 32uL, ulong.MaxValue, 0uL, 0uL, 0uL, 0uL);
 	}
 
 	internal static unsafe ulong VMFileLib_SerializeGroup(VMFileLib_Group* obj, sbyte** ptr)
 	{
-		return alm(ptr, obj, 8uL, ulong.MaxValue, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
+		return SerializeGroupFields(ptr, obj, 8uL, ulong.MaxValue, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL, 0uL);
 	}
 
 	internal static unsafe PostRawDllMain* PostRawDllMainCtor(PostRawDllMain* p)

@@ -227,27 +227,27 @@ internal partial class Module1
 		delete(group);
 	}
 
-	internal static unsafe ulong ala(sbyte** ptr, VMFileLib_Fence* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
+	internal static unsafe ulong SerializeFenceFields(sbyte** ptr, VMFileLib_Fence* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
 	{
 		return SerializeFields(ptr, obj, [_Offset1, _Size1, _Offset2, _Size2, _Offset3, _Size3, _Offset4, _Size4, _Offset5, _Size5, _Offset6, _Size6, _Offset7, _Size7, _Offset8, _Size8]);
 	}
 
-	internal static unsafe ulong ale(sbyte** ptr, VMFileLib_Material* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
+	internal static unsafe ulong SerializeMaterialFields(sbyte** ptr, VMFileLib_Material* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
 	{
 		return SerializeFields(ptr, obj, [_Offset1, _Size1, _Offset2, _Size2, _Offset3, _Size3, _Offset4, _Size4, _Offset5, _Size5, _Offset6, _Size6, _Offset7, _Size7, _Offset8, _Size8]);
 	}
 
-	internal static unsafe ulong ali(sbyte** ptr, VMFileLib_Attribute* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
+	internal static unsafe ulong SerializeAttributeFields(sbyte** ptr, VMFileLib_Attribute* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
 	{
 		return SerializeFields(ptr, obj, [_Offset1, _Size1, _Offset2, _Size2, _Offset3, _Size3, _Offset4, _Size4, _Offset5, _Size5, _Offset6, _Size6, _Offset7, _Size7, _Offset8, _Size8]);
 	}
 
-	internal static unsafe ulong alk(sbyte** ptr, VMFileLib_AttributeType* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
+	internal static unsafe ulong SerializeAttributeTypeFields(sbyte** ptr, VMFileLib_AttributeType* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
 	{
 		return SerializeFields(ptr, obj, [_Offset1, _Size1, _Offset2, _Size2, _Offset3, _Size3, _Offset4, _Size4, _Offset5, _Size5, _Offset6, _Size6, _Offset7, _Size7, _Offset8, _Size8]);
 	}
 
-	internal static unsafe ulong alm(sbyte** ptr, VMFileLib_Group* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
+	internal static unsafe ulong SerializeGroupFields(sbyte** ptr, VMFileLib_Group* obj, ulong _Offset1, ulong _Size1, ulong _Offset2, ulong _Size2, ulong _Offset3, ulong _Size3, ulong _Offset4, ulong _Size4, ulong _Offset5, ulong _Size5, ulong _Offset6, ulong _Size6, ulong _Offset7, ulong _Size7, ulong _Offset8, ulong _Size8)
 	{
 		return SerializeFields(ptr, obj, [_Offset1, _Size1, _Offset2, _Size2, _Offset3, _Size3, _Offset4, _Size4, _Offset5, _Size5, _Offset6, _Size6, _Offset7, _Size7, _Offset8, _Size8]);
 	}
