@@ -9,7 +9,7 @@ internal partial class Module1
 
 	internal static unsafe CCityGMLModelPluginApp* theApp;
 
-	internal static unsafe std.fw* wstringValue;
+	internal static unsafe std.global_wstring* wstringValue;
 
 	[System.Runtime.CompilerServices.ModuleInitializer]
 	[System.Security.SecurityCritical]
@@ -45,8 +45,8 @@ internal partial class Module1
 		theApp = (CCityGMLModelPluginApp*)@new((ulong)sizeof(CCityGMLModelPluginApp));
 		WinAppCtor((CWinApp*)theApp, null);
 		RegisterSecondCleanup();
-		wstringValue = (std.fw*)@new((ulong)sizeof(std.fw));
-		afh((std.bg*)wstringValue, false, 0uL);
+		wstringValue = (std.global_wstring*)@new((ulong)sizeof(std.global_wstring));
+		WStringTidy((std.wstring*)wstringValue, false, 0uL);
 		RegisterThirdCleanup();
 	}
 

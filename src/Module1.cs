@@ -64,13 +64,13 @@ internal partial class Module1
 	internal static extern unsafe void ParamsSetGroup(Cyvovo.CityGML.Reader.VMCityGMLParams* p0, Cyvovo.CityGML.Reader.GroupType p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ParamsSetGroup(Cyvovo.CityGML.Reader.VMCityGMLParams* p0, std.bg* p1);
+	internal static extern unsafe void ParamsSetGroup(Cyvovo.CityGML.Reader.VMCityGMLParams* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Cyvovo.CityGML.Reader.GroupType ParamsGetGroupType(Cyvovo.CityGML.Reader.VMCityGMLParams* p0);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe std.bg* ParamsGetGroupName(Cyvovo.CityGML.Reader.VMCityGMLParams* p0, std.bg* p1);
+	internal static extern unsafe std.wstring* ParamsGetGroupName(Cyvovo.CityGML.Reader.VMCityGMLParams* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ParamsSetFirstVector(Cyvovo.CityGML.Reader.VMCityGMLParams* p0, double p1, double p2, double p3);
@@ -227,18 +227,18 @@ internal partial class Module1
 	internal static extern unsafe void ModelSetGroupType(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, Cyvovo.CityGML.Reader.GroupType p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ModelSetName(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.bg* p1);
+	internal static extern unsafe void ModelSetName(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ModelSetPair(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.bg* p1, std.bg* p2);
-
-	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static extern unsafe bool ModelCollectGroups(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.ca* p1, Cyvovo.CityGML.Reader.GroupType p2);
+	internal static extern unsafe void ModelSetPair(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.wstring* p1, std.wstring* p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static extern unsafe bool ModelConvert(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.bg* p1, std.bg* p2);
+	internal static extern unsafe bool ModelCollectGroups(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.group_list* p1, Cyvovo.CityGML.Reader.GroupType p2);
+
+	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static extern unsafe bool ModelConvert(Cyvovo.CityGML.Reader.VMCityGMLModel* p0, std.wstring* p1, std.wstring* p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Cyvovo.CityGML.Reader.VMConvert_TriangleMesh* ModelGetTriangleMesh(Cyvovo.CityGML.Reader.VMCityGMLModel* p0);
@@ -265,7 +265,7 @@ internal partial class Module1
 	internal static extern unsafe void GroupDtor(Cyvovo.CityGML.Reader.VMGroup* p0);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void GroupInit(Cyvovo.CityGML.Reader.VMGroup* p0, std.bg* p1, Cyvovo.CityGML.Reader.GroupType p2);
+	internal static extern unsafe void GroupInit(Cyvovo.CityGML.Reader.VMGroup* p0, std.wstring* p1, Cyvovo.CityGML.Reader.GroupType p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void GroupSetVisible(Cyvovo.CityGML.Reader.VMGroup* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
@@ -275,7 +275,7 @@ internal partial class Module1
 	internal static extern unsafe bool GroupGetVisible(Cyvovo.CityGML.Reader.VMGroup* p0);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void GroupSetName(Cyvovo.CityGML.Reader.VMGroup* p0, std.bg* p1);
+	internal static extern unsafe void GroupSetName(Cyvovo.CityGML.Reader.VMGroup* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void GroupSetParent(Cyvovo.CityGML.Reader.VMGroup* p0, int p1);
@@ -293,42 +293,42 @@ internal partial class Module1
 	internal static extern unsafe int WrapperGetCount(CityGMLWrapper* p0);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperGetItems(CityGMLWrapper* p0, std.bm* p1, std.bm* p2);
+	internal static extern unsafe void WrapperGetItems(CityGMLWrapper* p0, std.wstring_vector* p1, std.wstring_vector* p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void WrapperSetPath(CityGMLWrapper* p0, char* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe std.bg* WrapperGetName(CityGMLWrapper* p0, std.bg* p1);
+	internal static extern unsafe std.wstring* WrapperGetName(CityGMLWrapper* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe std.bg* WrapperGetDirectory(CityGMLWrapper* p0, std.bg* p1);
+	internal static extern unsafe std.wstring* WrapperGetDirectory(CityGMLWrapper* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperSetPair(CityGMLWrapper* p0, std.bg* p1, std.bg* p2);
+	internal static extern unsafe void WrapperSetPair(CityGMLWrapper* p0, std.wstring* p1, std.wstring* p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperGetList(CityGMLWrapper* p0, std.bn* p1);
+	internal static extern unsafe void WrapperGetList(CityGMLWrapper* p0, std.wstring_list* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperSetName(CityGMLWrapper* p0, std.bg* p1);
+	internal static extern unsafe void WrapperSetName(CityGMLWrapper* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperGetMap(CityGMLWrapper* p0, std.bh* p1);
+	internal static extern unsafe void WrapperGetMap(CityGMLWrapper* p0, std.wstring_map* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static extern unsafe bool WrapperConvert(CityGMLWrapper* p0, std.bn* p1, int p2);
+	internal static extern unsafe bool WrapperConvert(CityGMLWrapper* p0, std.wstring_list* p1, int p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void WrapperSetFlag(CityGMLWrapper* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static extern unsafe bool WrapperGetSettings(CityGMLWrapper* p0, bool* p1, bool* p2, std.bg* p3, double* p4, double* p5, double* p6);
+	internal static extern unsafe bool WrapperGetSettings(CityGMLWrapper* p0, bool* p1, bool* p2, std.wstring* p3, double* p4, double* p5, double* p6);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperApplySettings(CityGMLWrapper* p0, std.bg* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3, double* p4, double* p5, double* p6, std.bg* p7, std.bg* p8, int p9);
+	internal static extern unsafe void WrapperApplySettings(CityGMLWrapper* p0, std.wstring* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3, double* p4, double* p5, double* p6, std.wstring* p7, std.wstring* p8, int p9);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
@@ -439,19 +439,19 @@ internal partial class Module1
 	internal static extern unsafe void ReportDtor(Cyvovo.CityGML.Reader.IValidateDataReport* p0);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperAddMessage(CityGMLWrapper* p0, std.bg* p1);
+	internal static extern unsafe void WrapperAddMessage(CityGMLWrapper* p0, std.wstring* p1);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperAddError(CityGMLWrapper* p0, std.bg* p1, int p2);
+	internal static extern unsafe void WrapperAddError(CityGMLWrapper* p0, std.wstring* p1, int p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperAddWarning(CityGMLWrapper* p0, std.bg* p1, int p2);
+	internal static extern unsafe void WrapperAddWarning(CityGMLWrapper* p0, std.wstring* p1, int p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperAddInfo(CityGMLWrapper* p0, std.bg* p1, int p2);
+	internal static extern unsafe void WrapperAddInfo(CityGMLWrapper* p0, std.wstring* p1, int p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void WrapperAddNote(CityGMLWrapper* p0, std.bg* p1, int p2);
+	internal static extern unsafe void WrapperAddNote(CityGMLWrapper* p0, std.wstring* p1, int p2);
 
 	[System.Runtime.InteropServices.DllImport("", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint="", SetLastError = true), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe Cyvovo.CityGML.Reader.VMConvert_Text* AllocConvertText();
@@ -770,49 +770,49 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe void StringValueDtor(std.bf* p)
+	internal static unsafe void StringValueDtor(std.@string* p)
 	{
-		afe(p, true, 0uL);
+		StringValueTidy(p, true, 0uL);
 	}
 
-	internal static unsafe std.bg* WStringMoveAssign(std.bg* p, std.bg* _Right)
+	internal static unsafe std.wstring* WStringMoveAssign(std.wstring* p, std.wstring* _Right)
 	{
 		if ((nint)p != (nint)_Right)
 		{
-			afh(p, true, 0uL);
-			aff(p, _Right);
+			WStringTidy(p, true, 0uL);
+			WStringTakeContents(p, _Right);
 		}
 		return p;
 	}
 
-	internal static unsafe void WStringDtor(std.bg* p)
+	internal static unsafe void WStringDtor(std.wstring* p)
 	{
-		afh(p, true, 0uL);
+		WStringTidy(p, true, 0uL);
 	}
 
-	internal static unsafe std.bg* WStringAssign(std.bg* p, std.bg* _Right)
+	internal static unsafe std.wstring* WStringAssign(std.wstring* p, std.wstring* _Right)
 	{
 		if ((nint)p != (nint)_Right)
 		{
-			afg(p, _Right, 0uL, ulong.MaxValue);
+			WStringAssignSubstring(p, _Right, 0uL, ulong.MaxValue);
 		}
 		return p;
 	}
 
-	internal static unsafe std.bh* MapAssign(std.bh* p, std.bh* _Right)
+	internal static unsafe std.wstring_map* MapAssign(std.wstring_map* p, std.wstring_map* _Right)
 	{
-		afj((std.br*)p, (std.br*)_Right);
+		TreeAssign((std.wstring_map_tree*)p, (std.wstring_map_tree*)_Right);
 		return p;
 	}
 
-	internal static unsafe void TreeDtor(std.bj* p)
+	internal static unsafe void TreeDtor(std.wstring_tree* p)
 	{
-		afo(p);
+		TreeTidy(p);
 	}
 
-	internal static unsafe void VectorDtor(std.bm* p)
+	internal static unsafe void VectorDtor(std.wstring_vector* p)
 	{
-		afr(p);
+		VectorTidy(p);
 	}
 
 	internal static unsafe std.bv* GetIterator(std.bu* p, std.bv* s)
@@ -821,14 +821,14 @@ internal partial class Module1
 		return s;
 	}
 
-	internal static unsafe void ListDtor(std.bn* p)
+	internal static unsafe void ListDtor(std.wstring_list* p)
 	{
-		aga(p);
+		ListTidy(p);
 	}
 
-	internal static unsafe void GroupListDtor(std.ca* p)
+	internal static unsafe void GroupListDtor(std.group_list* p)
 	{
-		agc(p);
+		GroupListTidy(p);
 	}
 
 	internal static unsafe void FreeStorage(std.cc* p)
@@ -846,7 +846,7 @@ internal partial class Module1
 		delete((void*)*(long*)p);
 	}
 
-	internal static unsafe std.cl* GetIterator(std.br* p, std.cl* s)
+	internal static unsafe std.wstring_map_iterator* GetIterator(std.wstring_map_tree* p, std.wstring_map_iterator* s)
 	{
 		*(long*)s = *(long*)p;
 		return s;
@@ -864,12 +864,12 @@ internal partial class Module1
 		return (*(long*)p == *(long*)_Right) ? true : false;
 	}
 
-	internal static unsafe void FreeNode(std.cn* p, std.cm* _Pnode)
+	internal static unsafe void FreeNode(std.cn* p, std.wstring_map_node* _Pnode)
 	{
 		delete(_Pnode);
 	}
 
-	internal static unsafe std.cp* IteratorCtor(std.cp* p, std.cm* _Pnode, std.co* _Plist)
+	internal static unsafe std.cp* IteratorCtor(std.cp* p, std.wstring_map_node* _Pnode, std.co* _Plist)
 	{
 		*(long*)p = (long)_Pnode;
 		return p;
@@ -907,7 +907,7 @@ internal partial class Module1
 		return;
 	}
 
-	internal static unsafe std.cm* AllocateNodes(ulong _Count, std.cm* __unnamed001)
+	internal static unsafe std.wstring_map_node* AllocateNodes(ulong _Count, std.wstring_map_node* __unnamed001)
 	{
 		void* ptr = null;
 		if (_Count != 0uL)
@@ -924,7 +924,7 @@ internal partial class Module1
 				return null;
 			}
 		}
-		return (std.cm*)ptr;
+		return (std.wstring_map_node*)ptr;
 	}
 
 	internal static unsafe std.ct* AllocateNodes(ulong _Count, std.ct* __unnamed001)
@@ -967,9 +967,9 @@ internal partial class Module1
 		return (std.cw*)ptr;
 	}
 
-	internal static unsafe void WStringDtor(std.fw* p)
+	internal static unsafe void WStringDtor(std.global_wstring* p)
 	{
-		afh((std.bg*)p, true, 0uL);
+		WStringTidy((std.wstring*)p, true, 0uL);
 	}
 
 	internal static unsafe VMFileLib_TexBoard* VMFileLib_AllocTexBoard()

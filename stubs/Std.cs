@@ -3,52 +3,52 @@
 namespace std
 {
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-	internal struct bg
+	internal struct wstring
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-	internal struct fw
+	internal struct global_wstring
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-	internal struct bf
+	internal struct @string
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct bh
+	internal struct wstring_map
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct br
+	internal struct wstring_map_tree
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct bj
+	internal struct wstring_tree
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 96)]
-	internal struct cm
+	internal struct wstring_map_node
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-	internal struct bm
+	internal struct wstring_vector
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct bn
+	internal struct wstring_list
 	{
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct ca
+	internal struct group_list
 	{
 	}
 
@@ -86,7 +86,7 @@ namespace std
 	}
 
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-	internal struct cl
+	internal struct wstring_map_iterator
 	{
 	}
 
@@ -148,12 +148,12 @@ namespace std
 
 internal partial class Module1
 {
-	internal static unsafe void afh(std.bg* p, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, ulong _Newsize)
+	internal static unsafe void WStringTidy(std.wstring* p, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, ulong _Newsize)
 	{
 		StringTidy(p, _Built, _Newsize, 2uL);
 	}
 
-	internal static unsafe void afe(std.bf* p, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, ulong _Newsize)
+	internal static unsafe void StringValueTidy(std.@string* p, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool _Built, ulong _Newsize)
 	{
 		StringTidy(p, _Built, _Newsize, 1uL);
 	}
@@ -173,18 +173,18 @@ internal partial class Module1
 		System.Runtime.InteropServices.NativeMemory.Clear((byte*)p + _Newsize * _Width, (nuint)_Width);
 	}
 
-	internal static unsafe char* WStringData(std.bg* p)
+	internal static unsafe char* WStringData(std.wstring* p)
 	{
 		return (7uL < *(ulong*)((byte*)p + 24)) ? *(char**)p : (char*)p;
 	}
 
-	internal static unsafe void aff(std.bg* p, std.bg* _Right)
+	internal static unsafe void WStringTakeContents(std.wstring* p, std.wstring* _Right)
 	{
 		System.Buffer.MemoryCopy(_Right, p, 32L, 32L);
-		afh(_Right, false, 0uL);
+		WStringTidy(_Right, false, 0uL);
 	}
 
-	internal static unsafe void afg(std.bg* p, std.bg* _Right, ulong _Roff, ulong _Count)
+	internal static unsafe void WStringAssignSubstring(std.wstring* p, std.wstring* _Right, ulong _Roff, ulong _Count)
 	{
 		ulong size = *(ulong*)((byte*)_Right + 16);
 		if (size < _Roff)
@@ -217,94 +217,94 @@ internal partial class Module1
 		WStringData(p)[num] = '\0';
 	}
 
-	internal static unsafe void afj(std.br* p, std.br* _Right)
+	internal static unsafe void TreeAssign(std.wstring_map_tree* p, std.wstring_map_tree* _Right)
 	{
 		if ((nint)p == (nint)_Right)
 		{
 			return;
 		}
-		std.cm* head = *(std.cm**)p;
-		EraseNodes(*(std.cm**)((byte*)head + 8));
-		std.cm* root = CopyNodes(*(std.cm**)((byte*)(*(std.cm**)_Right) + 8), head, head);
-		std.cm* left = root;
-		std.cm* right = root;
-		while (*((byte*)left + 25) == 0 && *((byte*)(*(std.cm**)left) + 25) == 0)
+		std.wstring_map_node* head = *(std.wstring_map_node**)p;
+		EraseNodes(*(std.wstring_map_node**)((byte*)head + 8));
+		std.wstring_map_node* root = CopyNodes(*(std.wstring_map_node**)((byte*)(*(std.wstring_map_node**)_Right) + 8), head, head);
+		std.wstring_map_node* left = root;
+		std.wstring_map_node* right = root;
+		while (*((byte*)left + 25) == 0 && *((byte*)(*(std.wstring_map_node**)left) + 25) == 0)
 		{
-			left = *(std.cm**)left;
+			left = *(std.wstring_map_node**)left;
 		}
-		while (*((byte*)right + 25) == 0 && *((byte*)(*(std.cm**)((byte*)right + 16)) + 25) == 0)
+		while (*((byte*)right + 25) == 0 && *((byte*)(*(std.wstring_map_node**)((byte*)right + 16)) + 25) == 0)
 		{
-			right = *(std.cm**)((byte*)right + 16);
+			right = *(std.wstring_map_node**)((byte*)right + 16);
 		}
-		*(std.cm**)head = left;
-		*(std.cm**)((byte*)head + 8) = root;
-		*(std.cm**)((byte*)head + 16) = right;
+		*(std.wstring_map_node**)head = left;
+		*(std.wstring_map_node**)((byte*)head + 8) = root;
+		*(std.wstring_map_node**)((byte*)head + 16) = right;
 		*(ulong*)((byte*)p + 8) = *(ulong*)((byte*)_Right + 8);
 	}
 
 	// Copies the subtree under _Rootnode, hanging it from _Wherenode, with the missing children pointing at head.
-	internal static unsafe std.cm* CopyNodes(std.cm* _Rootnode, std.cm* _Wherenode, std.cm* head)
+	internal static unsafe std.wstring_map_node* CopyNodes(std.wstring_map_node* _Rootnode, std.wstring_map_node* _Wherenode, std.wstring_map_node* head)
 	{
 		if (*((byte*)_Rootnode + 25) != 0)
 		{
 			return head;
 		}
-		std.cm* node = AllocateNodes(1uL, (std.cm*)null);
-		*(std.cm**)((byte*)node + 8) = _Wherenode;
+		std.wstring_map_node* node = AllocateNodes(1uL, (std.wstring_map_node*)null);
+		*(std.wstring_map_node**)((byte*)node + 8) = _Wherenode;
 		*((byte*)node + 24) = *((byte*)_Rootnode + 24);
 		*((byte*)node + 25) = 0;
-		afh((std.bg*)((byte*)node + 32), false, 0uL);
-		afg((std.bg*)((byte*)node + 32), (std.bg*)((byte*)_Rootnode + 32), 0uL, ulong.MaxValue);
-		afh((std.bg*)((byte*)node + 64), false, 0uL);
-		afg((std.bg*)((byte*)node + 64), (std.bg*)((byte*)_Rootnode + 64), 0uL, ulong.MaxValue);
-		*(std.cm**)node = CopyNodes(*(std.cm**)_Rootnode, node, head);
-		*(std.cm**)((byte*)node + 16) = CopyNodes(*(std.cm**)((byte*)_Rootnode + 16), node, head);
+		WStringTidy((std.wstring*)((byte*)node + 32), false, 0uL);
+		WStringAssignSubstring((std.wstring*)((byte*)node + 32), (std.wstring*)((byte*)_Rootnode + 32), 0uL, ulong.MaxValue);
+		WStringTidy((std.wstring*)((byte*)node + 64), false, 0uL);
+		WStringAssignSubstring((std.wstring*)((byte*)node + 64), (std.wstring*)((byte*)_Rootnode + 64), 0uL, ulong.MaxValue);
+		*(std.wstring_map_node**)node = CopyNodes(*(std.wstring_map_node**)_Rootnode, node, head);
+		*(std.wstring_map_node**)((byte*)node + 16) = CopyNodes(*(std.wstring_map_node**)((byte*)_Rootnode + 16), node, head);
 		return node;
 	}
 
 	// Ends the key and value of every node under _Rootnode and deletes the nodes.
-	internal static unsafe void EraseNodes(std.cm* _Rootnode)
+	internal static unsafe void EraseNodes(std.wstring_map_node* _Rootnode)
 	{
 		while (*((byte*)_Rootnode + 25) == 0)
 		{
-			EraseNodes(*(std.cm**)((byte*)_Rootnode + 16));
-			std.cm* left = *(std.cm**)_Rootnode;
-			afh((std.bg*)((byte*)_Rootnode + 32), true, 0uL);
-			afh((std.bg*)((byte*)_Rootnode + 64), true, 0uL);
+			EraseNodes(*(std.wstring_map_node**)((byte*)_Rootnode + 16));
+			std.wstring_map_node* left = *(std.wstring_map_node**)_Rootnode;
+			WStringTidy((std.wstring*)((byte*)_Rootnode + 32), true, 0uL);
+			WStringTidy((std.wstring*)((byte*)_Rootnode + 64), true, 0uL);
 			delete(_Rootnode);
 			_Rootnode = left;
 		}
 	}
 
-	internal static unsafe void afo(std.bj* p)
+	internal static unsafe void TreeTidy(std.wstring_tree* p)
 	{
-		std.cm* head = *(std.cm**)p;
-		EraseNodes(*(std.cm**)((byte*)head + 8));
+		std.wstring_map_node* head = *(std.wstring_map_node**)p;
+		EraseNodes(*(std.wstring_map_node**)((byte*)head + 8));
 		delete(head);
 	}
 
-	internal static unsafe void afr(std.bm* p)
+	internal static unsafe void VectorTidy(std.wstring_vector* p)
 	{
-		std.bg* first = *(std.bg**)p;
+		std.wstring* first = *(std.wstring**)p;
 		if (first != null)
 		{
-			for (std.bg* item = first; item != *(std.bg**)((byte*)p + 8); item++)
+			for (std.wstring* item = first; item != *(std.wstring**)((byte*)p + 8); item++)
 			{
-				afh(item, true, 0uL);
+				WStringTidy(item, true, 0uL);
 			}
 			delete(first);
-			*(std.bg**)p = null;
-			*(std.bg**)((byte*)p + 8) = null;
-			*(std.bg**)((byte*)p + 16) = null;
+			*(std.wstring**)p = null;
+			*(std.wstring**)((byte*)p + 8) = null;
+			*(std.wstring**)((byte*)p + 16) = null;
 		}
 	}
 
-	internal static unsafe void aga(std.bn* p)
+	internal static unsafe void ListTidy(std.wstring_list* p)
 	{
 		FreeListNodes(p, true);
 	}
 
-	internal static unsafe void agc(std.ca* p)
+	internal static unsafe void GroupListTidy(std.group_list* p)
 	{
 		FreeListNodes(p, false);
 	}
@@ -319,7 +319,7 @@ internal partial class Module1
 			void* next = *(void**)node;
 			if (_Values)
 			{
-				afh((std.bg*)((byte*)node + 16), true, 0uL);
+				WStringTidy((std.wstring*)((byte*)node + 16), true, 0uL);
 			}
 			delete(node);
 			node = next;
