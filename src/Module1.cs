@@ -560,7 +560,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterFirstCleanup()
 	{
-		_atexit_m((delegate*<void>)(&DestroyPostRawDllMain));
+		_atexit_m(&DestroyPostRawDllMain);
 	}
 
 	internal static unsafe uint WinAppGetFlags(CWinApp* p)
@@ -580,7 +580,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterSecondCleanup()
 	{
-		_atexit_m((delegate*<void>)(&DestroyTheApp));
+		_atexit_m(&DestroyTheApp);
 	}
 
 	internal unsafe static int PluginAppInitInstance(CCityGMLModelPluginApp* p)
@@ -691,7 +691,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterThirdCleanup()
 	{
-		_atexit_m((delegate*<void>)(&DestroyWStringValue));
+		_atexit_m(&DestroyWStringValue);
 	}
 
 	internal static int GetPluginApiVersion()
@@ -777,7 +777,7 @@ internal partial class Module1
 
 	internal static unsafe std.wstring* WStringMoveAssign(std.wstring* p, std.wstring* _Right)
 	{
-		if ((nint)p != (nint)_Right)
+		if (p != _Right)
 		{
 			WStringTidy(p, true, 0uL);
 			WStringTakeContents(p, _Right);
@@ -792,7 +792,7 @@ internal partial class Module1
 
 	internal static unsafe std.wstring* WStringAssign(std.wstring* p, std.wstring* _Right)
 	{
-		if ((nint)p != (nint)_Right)
+		if (p != _Right)
 		{
 			WStringAssignSubstring(p, _Right, 0uL, ulong.MaxValue);
 		}
@@ -855,13 +855,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IteratorEquals(std.az* p, std.az* _Right)
 	{
-		return (*(long*)p == *(long*)_Right) ? true : false;
+		return *(long*)p == *(long*)_Right;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IteratorEquals(std.bc* p, std.bc* _Right)
 	{
-		return (*(long*)p == *(long*)_Right) ? true : false;
+		return *(long*)p == *(long*)_Right;
 	}
 
 	internal static unsafe void FreeNode(std.cn* p, std.wstring_map_node* _Pnode)
@@ -1190,7 +1190,7 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static void DomainUnload(object source, System.EventArgs arguments)
 	{
-		if (moduleEntered != 0 && System.Threading.Interlocked.Exchange(ref moduleUnloading, (1)) == 0)
+		if (moduleEntered != 0 && System.Threading.Interlocked.Exchange(ref moduleUnloading, 1) == 0)
 		{
 			bool value = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
@@ -1273,7 +1273,7 @@ internal partial class Module1
 			{
 				Cleanup(p, null);
 			}
-			ThrowModuleLoadException(HandleGetString((gcroot*)p), (System.Exception)null);
+			ThrowModuleLoadException(HandleGetString((gcroot*)p), null);
 		}
 	}
 
@@ -1281,8 +1281,7 @@ internal partial class Module1
 	[System.Security.SecuritySafeCritical]
 	internal unsafe static gcroot* HandleCtor(gcroot* p)
 	{
-		System.IntPtr intPtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
-		*(long*)p = (long)intPtr.ToPointer();
+		*(long*)p = (long)(System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		return p;
 	}
 
@@ -1290,9 +1289,7 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal unsafe static void HandleDtor(gcroot* p)
 	{
-		System.IntPtr intPtr = new System.IntPtr(*(long*)p);
-		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
-		gCHandle.Free();
+		((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p)).Free();
 		*(long*)p = 0L;
 	}
 
@@ -1300,8 +1297,7 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe gcroot* HandleAssign(gcroot* p, string t)
 	{
-		System.IntPtr pointer = new System.IntPtr(*(long*)p);
-		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)pointer;
+		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
 		gCHandle.Target = t;
 		return p;
 	}
@@ -1309,9 +1305,7 @@ internal partial class Module1
 	[System.Security.SecuritySafeCritical]
 	internal unsafe static string HandleGetString(gcroot* p)
 	{
-		System.IntPtr intPtr = new System.IntPtr(*(long*)p);
-		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
-		return (string)gCHandle.Target;
+		return (string)((System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p)).Target;
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
@@ -1320,8 +1314,7 @@ internal partial class Module1
 	{
 		if (lockHandle != null)
 		{
-			System.IntPtr value = new System.IntPtr(lockHandle);
-			return (System.ValueType)System.Runtime.InteropServices.GCHandle.FromIntPtr(value);
+			return System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(lockHandle));
 		}
 		return null;
 	}
@@ -1427,12 +1420,10 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal unsafe static int _initatexit_m()
 	{
-		bool flag = true;
 		int result = 0;
-		if (InitializeLock() == flag)
+		if (InitializeLock())
 		{
-			System.IntPtr intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-			__onexitbegin_m = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(System.Runtime.InteropServices.Marshal.AllocHGlobal(256).ToPointer());
 			__onexitend_m = __onexitbegin_m;
 			__exit_list_size = 32uL;
 			result = 1;
@@ -1444,11 +1435,9 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal unsafe static int _initatexit_app_domain()
 	{
-		bool flag = true;
-		if (InitializeLock() == flag)
+		if (InitializeLock())
 		{
-			System.IntPtr intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(System.Runtime.InteropServices.Marshal.AllocHGlobal(256).ToPointer());
 			__onexitend_app_domain = __onexitbegin_app_domain;
 			__exit_list_size_app_domain = 32uL;
 		}
@@ -1465,9 +1454,6 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal unsafe static delegate*<void*> ResolveMethod(delegate*<void*> methodToken)
 	{
-		System.ModuleHandle moduleHandle = GetThisModuleHandle();
-		System.RuntimeMethodHandle runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)(nint)methodToken);
-		System.IntPtr functionPointer = runtimeMethodHandle.GetFunctionPointer();
-		return (delegate*<void*>)functionPointer.ToPointer();
+		return (delegate*<void*>)GetThisModuleHandle().ResolveMethodHandle((int)(nint)methodToken).GetFunctionPointer().ToPointer();
 	}
 }

@@ -194,8 +194,7 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe void AllocLockHandle(object value)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = System.Runtime.InteropServices.GCHandle.Alloc(value);
-		lockHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(gCHandle).ToPointer();
+		lockHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value)).ToPointer();
 	}
 
 	[System.Security.SecurityCritical]
