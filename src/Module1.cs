@@ -1192,9 +1192,9 @@ internal partial class Module1
 	{
 		if (moduleEntered != 0 && System.Threading.Interlocked.Exchange(ref moduleUnloading, 1) == 0)
 		{
-			bool value = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
+			bool lastDomain = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
-			if (value)
+			if (lastDomain)
 			{
 				DefaultDomainUninitialize();
 			}
@@ -1208,9 +1208,9 @@ internal partial class Module1
 	{
 		try
 		{
-			bool value = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
+			bool lastDomain = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
-			if (value)
+			if (lastDomain)
 			{
 				DefaultDomainUninitialize();
 			}
@@ -1243,7 +1243,7 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void Initialize(CrtImplementationDetails.LanguageSupport* p)
 	{
-		bool flag = false;
+		bool domainCounted = false;
 		System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
@@ -1255,13 +1255,13 @@ internal partial class Module1
 			finally
 			{
 				System.Threading.Interlocked.Increment(ref domainCount);
-				flag = true;
+				domainCounted = true;
 			}
 			InitializeStages(p);
 		}
 		catch (System.Exception innerException)
 		{
-			if (flag)
+			if (domainCounted)
 			{
 				Cleanup(p, innerException);
 			}
@@ -1269,7 +1269,7 @@ internal partial class Module1
 		}
 		catch
 		{
-			if (flag)
+			if (domainCounted)
 			{
 				Cleanup(p, null);
 			}
@@ -1297,8 +1297,8 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe gcroot* HandleAssign(gcroot* p, string t)
 	{
-		System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
-		gCHandle.Target = t;
+		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)p);
+		handle.Target = t;
 		return p;
 	}
 

@@ -230,9 +230,9 @@ internal partial class Module1
 			ulong count = (ulong)(end - begin);
 			if (count == __exit_list_size)
 			{
-				System.IntPtr intPtr = System.Runtime.InteropServices.Marshal.ReAllocHGlobal((System.IntPtr)begin, (System.IntPtr)(long)(__exit_list_size * 2 * (ulong)sizeof(delegate*<void>)));
+				System.IntPtr block = System.Runtime.InteropServices.Marshal.ReAllocHGlobal((System.IntPtr)begin, (System.IntPtr)(long)(__exit_list_size * 2 * (ulong)sizeof(delegate*<void>)));
 				__exit_list_size *= 2uL;
-				begin = (delegate*<void>*)intPtr.ToPointer();
+				begin = (delegate*<void>*)block.ToPointer();
 				end = begin + count;
 				__onexitbegin_m = (delegate*<void>*)EncodePointer(begin);
 			}
